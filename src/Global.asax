@@ -1,0 +1,1 @@
+<%@ Application Inherits="KendoUIMvcApplication1.MvcApplication" Language="C#" %>
