@@ -4,7 +4,6 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build src -v q -nologo
-export MONO_IOMAP=all
 fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 &
 server=$!
 trap "kill $server" EXIT
