@@ -78,7 +78,7 @@ namespace KendoUIMvcApplication1.Controllers
                 new vwSalesQuantityYear(10, 3, 1997, 40),
                 new vwSalesQuantityYear(11, 3, 1998, 50),
                 new vwSalesQuantityYear(12, 3, 1999, 50)
-            }.AsEnumerable();
+            };
         }
     }
 }
